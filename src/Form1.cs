@@ -864,7 +864,7 @@ namespace Interbazni_kalkulator
                     // its width.
                     boxRadnje.Text += "_";
                 }
-                boxRadnje.Text = boxRadnje.Text + "\n" + Pretvaraj.BrojUkonacnuBazu() + " (" + txtBaza.Text + ")";
+                boxRadnje.Text = boxRadnje.Text + "\n" + txtPrikaz.Text + " (" + txtBaza.Text + ")";
 
                 // The result stays on screen and the next digit replaces it. Pressing an operator
                 // instead takes the result as the new Broj1.

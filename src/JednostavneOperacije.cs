@@ -40,9 +40,7 @@ namespace Interbazni_kalkulator
                     return this.Broj1 + this.Broj2;
                 case '-':
                     if (this.Broj1 - this.Broj2 > 4951760157141520000000000000m) { return 0; }
-                    // The result is the absolute difference, so 3 - 5 and 5 - 3 both give 2.
-                    if (this.Broj1 > this.Broj2) { return this.Broj1 - this.Broj2; }
-                    return - this.Broj1 + this.Broj2;
+                    return this.Broj1 - this.Broj2;
 
                 case '*':
                     if (this.Broj1 * this.Broj2 > 4951760157141520000000000000m) { return 0; }

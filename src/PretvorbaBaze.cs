@@ -12,7 +12,7 @@ namespace Interbazni_kalkulator
 
         bool _minus;
         //PROPERTY
-        public string BrojIzBaze { get { return _brojIzBaze; } set { _brojIzBaze = value; } }
+        public string BrojIzBaze { get { return _brojIzBaze; } set { _brojIzBaze = value; _minus = false; } }
         public string PretvoreniBroj { get { return _pretvoreniBroj; } set { _pretvoreniBroj = value; } }
         public int PocetnaBaza { get { return _pocetnaBaza; }  set { _pocetnaBaza = value; } }
         public int KonacnaBaza { get { return _konacnaBaza; } set { _konacnaBaza = value; } }
@@ -51,22 +51,19 @@ namespace Interbazni_kalkulator
             }
         }
         //provjera je li broj za pretvoriti negativan, izbacuje minus iz stringa
+        //_minus ostaje do novog BrojIzBaze, jer se ImaLiMinus zove i na vec skracenom broju
         public void ImaLiMinus()
         {
             string temp;
             if(BrojIzBaze[0] == '-')
             {
                 temp = "";
-                for(int i = 1; i < BrojIzBaze.Length - 1; i++)
+                for(int i = 1; i < BrojIzBaze.Length; i++)
                 {
                     temp = temp + BrojIzBaze[i];
                 }
                 BrojIzBaze = temp;
                 _minus = true;
-            }
-            else
-            {
-                _minus = false;
             }
         }
 
@@ -127,6 +124,7 @@ namespace Interbazni_kalkulator
         {
             int brojac = 0;
             ImaLiMinus();
+            broj = BrojIzBaze;
             while (brojac < broj.Length)
             {
                 // Either ',' or '.' counts as the separator. Without one, the whole length is
@@ -268,6 +266,8 @@ namespace Interbazni_kalkulator
             {
                 return "0";
             }
+            if (_minus == true)
+                konacniBroj = "-";
             konacniBroj = konacniBroj + IntDioUnovojBazi() + DecDioUnovojBazi();
          
             return konacniBroj;
