@@ -735,7 +735,7 @@ namespace Interbazni_kalkulator
             {
                 Pretvaraj.BrojIzBaze = txtPrikaz.Text;
                 Pretvaraj.PocetnaBaza = Convert.ToInt32(txtBaza.Text);
-                Racun.Broj1 = Pretvaraj.BrojUdekadski();
+                Racun.Broj1 = Pretvaraj.BrojUdekadski() + Pretvaraj.DekadskiDec();
             }
 
             Racun.Operacija = operant;
@@ -846,7 +846,7 @@ namespace Interbazni_kalkulator
                 // Broj2 is read in the current base, while Broj1 was read in the base active when
                 // the operator was pressed. Because both are held in base 10, a base change
                 // between them still gives a consistent result.
-                Racun.Broj2 = Pretvaraj.BrojUdekadski();
+                Racun.Broj2 = Pretvaraj.BrojUdekadski() + Pretvaraj.DekadskiDec();
 
                 decimal rezultat = Racun.Rezultat();
                 // The decimal result is formatted by ToString with the current culture, so the

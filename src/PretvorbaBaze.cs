@@ -158,10 +158,11 @@ namespace Interbazni_kalkulator
             else
                 return pret;
         }
+        //decimalni dio s predznakom broja, kao i BrojUdekadski
         public decimal DekadskiDec()
         {
             if(BrojIzBaze.Length != BrojZnamenki(BrojIzBaze))
-                return VrijednostDECdijela(BrojZnamenki(BrojIzBaze) + 1, BrojIzBaze.Length);
+                return (_minus ? -1 : 1) * VrijednostDECdijela(BrojZnamenki(BrojIzBaze) + 1, BrojIzBaze.Length);
             else
                 return new decimal(0);
         }
@@ -229,7 +230,7 @@ namespace Interbazni_kalkulator
         //vraca decimalni dio, 10 decimala //
         public string DecDioUnovojBazi()
         {
-            decimal br = DekadskiDec();
+            decimal br = Math.Abs(DekadskiDec());
             int i = 0;
             // Fractions that never end in the target base are cut at ten digits.
             BrojDecimala = 10;
