@@ -475,11 +475,12 @@ namespace Interbazni_kalkulator
         // eksplicitna pretvorba i ispisivanje radnje v 2.0
         private void cboBaze_SelectedIndexChanged(object sender, EventArgs e)
         {
+            prikaz_nula = txtPrikaz.Text == "0" || txtPrikaz.Text == "";
+
             // print u racun
             if (!prikaz_nula && !uTijekuRacunanje)
             {
                 // Logged before txtBaza is updated, so the entry shows the base being left.
-                // prikaz_nula is the value left by the last radio change.
                 boxRadnje.Text = boxRadnje.Text + "\n" + txtPrikaz.Text + "(" + txtBaza.Text + ")\n <->\n";
             }
 

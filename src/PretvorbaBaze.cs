@@ -55,7 +55,7 @@ namespace Interbazni_kalkulator
         public void ImaLiMinus()
         {
             string temp;
-            if(BrojIzBaze[0] == '-')
+            if(BrojIzBaze.Length > 0 && BrojIzBaze[0] == '-')
             {
                 temp = "";
                 for(int i = 1; i < BrojIzBaze.Length; i++)
@@ -146,9 +146,8 @@ namespace Interbazni_kalkulator
             decimal pret = new decimal(0);
             brZnamenki = BrojZnamenki(BrojIzBaze);
 
-            pret = PretvoriUbrojku(BrojIzBaze[0]);
-            // This is Horner's rule. For "1A" in base 16: 1 * 16 + 10 = 26.
-            for (p = 1; p < brZnamenki; p++)
+            // This is Horner's rule. For "1A" in base 16: 1 * 16 + 10 = 26. An empty string gives 0.
+            for (p = 0; p < brZnamenki; p++)
             {
                 pret *= PocetnaBaza;
                 pret += PretvoriUbrojku(BrojIzBaze[p]);
