@@ -8,6 +8,8 @@ namespace Interbazni_kalkulator.Tests
         public void NegativanBrojSePretvaraIRacunaSaPredznakom()
         {
             Unesi("2");
+            Pritisni("btnMinjaPredznak", "btnMinjaPredznak");
+            Assert.Equal("2", Prikaz);
             Pritisni("btnMinjaPredznak", "btnPuta");
             Unesi("3");
             Pritisni("btnRezultat");
