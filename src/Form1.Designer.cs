@@ -202,6 +202,7 @@ namespace Interbazni_kalkulator
             "3",
             "4",
             "5",
+            "6",
             "7",
             "9",
             "11",

@@ -425,7 +425,8 @@ namespace Interbazni_kalkulator
             if (radDrugaBaza.Checked)
             {
                 cboBaze.Visible = true;
-                txtBaza.Text = cboBaze.SelectedItem.ToString();
+                // kad je tekst liste obrisan nista nije odabrano, pa vrijedi prva baza s liste
+                txtBaza.Text = (cboBaze.SelectedItem ?? cboBaze.Items[0]).ToString();
 
                 int baza = Convert.ToInt32(txtBaza.Text);
 

@@ -106,6 +106,13 @@ namespace Interbazni_kalkulator.Tests
             cboBaze.SelectedItem = "35";
             Assert.Equal("2U", Prikaz);
             Assert.False(Kontrola<Button>("btnZ").Enabled);
+
+            // kad korisnik obrise tekst liste, nista nije odabrano; ponovni odabir uzima prvu bazu
+            Odaberi("radDec");
+            cboBaze.SelectedIndex = -1;
+            Odaberi("radDrugaBaza");
+            Assert.Equal("3", Baza);
+            Assert.Equal("10201", Prikaz);
         }
 
         [Fact]
