@@ -38,7 +38,7 @@ namespace Interbazni_kalkulator
             this.txtBaza = new System.Windows.Forms.TextBox();
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.menuToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.jiaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.kopirajToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.zalijepiToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.prikazToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.obicniToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -283,7 +283,7 @@ namespace Interbazni_kalkulator
             // 
             this.menuToolStripMenuItem.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.menuToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.jiaToolStripMenuItem,
+            this.kopirajToolStripMenuItem,
             this.zalijepiToolStripMenuItem});
             this.menuToolStripMenuItem.Name = "menuToolStripMenuItem";
             this.menuToolStripMenuItem.RightToLeft = System.Windows.Forms.RightToLeft.No;
@@ -291,12 +291,12 @@ namespace Interbazni_kalkulator
             this.menuToolStripMenuItem.Text = "&Izbornik";
             this.menuToolStripMenuItem.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // jiaToolStripMenuItem
+            // kopirajToolStripMenuItem
             // 
-            this.jiaToolStripMenuItem.Name = "jiaToolStripMenuItem";
-            this.jiaToolStripMenuItem.Size = new System.Drawing.Size(120, 22);
-            this.jiaToolStripMenuItem.Text = "Kopiraj";
-            this.jiaToolStripMenuItem.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.kopirajToolStripMenuItem.Name = "kopirajToolStripMenuItem";
+            this.kopirajToolStripMenuItem.Size = new System.Drawing.Size(120, 22);
+            this.kopirajToolStripMenuItem.Text = "Kopiraj";
+            this.kopirajToolStripMenuItem.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // zalijepiToolStripMenuItem
             // 
@@ -1342,7 +1342,7 @@ namespace Interbazni_kalkulator
         private System.Windows.Forms.Button btn9;
         private System.Windows.Forms.Button btn8;
         private System.Windows.Forms.Button btn7;
-        private System.Windows.Forms.ToolStripMenuItem jiaToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem kopirajToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem prikazToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem obicniToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem znanstveniToolStripMenuItem;
