@@ -46,16 +46,16 @@ namespace Interbazni_kalkulator
                     if (this.Broj1 * this.Broj2 > 4951760157141520000000000000m) { return 0; }
                     return this.Broj1 * this.Broj2;
                 case '%':
-                    if ((decimal)((long)this.Broj1 % (long)this.Broj2) > 4951760157141520000000000000m) { return 0; }
+                    if ((long)this.Broj1 % (long)this.Broj2 > 4951760157141520000000000000m) { return 0; }
                     // Both operands are truncated toward zero to long first, so 7.9 % 3.2 becomes
                     // 7 % 3 = 1. A Broj2 below 1 in magnitude truncates to 0 and throws
                     // DivideByZeroException.
-                    return (decimal)((long)this.Broj1 % (long)this.Broj2);
+                    return (long)this.Broj1 % (long)this.Broj2;
                 case '\\':
                     if (this.Broj1 / this.Broj2 > 4951760157141520000000000000m) { return 0;  }
-                    // Integer division also truncates the operands first, so 7.5 \ 2.5 gives 7 / 2
-                    // = 3, not 3.
-                    return (decimal)((long)this.Broj1 / (long)this.Broj2);
+                    // Integer division also truncates the operands first, so 7.5 \ 1.5 gives 7 / 1
+                    // = 7, not 5.
+                    return (long)this.Broj1 / (long)this.Broj2;
                 // The ',' symbol and any unrecognised operator both use ordinary decimal division.
                 case ',':
                 default:
