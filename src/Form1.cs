@@ -854,7 +854,7 @@ namespace Interbazni_kalkulator
                 // The decimal result is formatted by ToString with the current culture, so the
                 // text may carry a comma instead of a point. Both Ima_Li_Zareza and OdbaciDecimale
                 // accept either separator.
-                Pretvaraj.BrojIzBaze = (rezultat).ToString();
+                Pretvaraj.BrojIzBaze = rezultat.ToString();
                 Pretvaraj.PocetnaBaza = 10;
                 Pretvaraj.KonacnaBaza = Convert.ToInt32(txtBaza.Text);
                 // Example: in base 2, 11 + 101 gives 8 in base 10, which is shown as 1000.

@@ -235,7 +235,6 @@ namespace Interbazni_kalkulator
             BrojDecimala = 10;
             string pret;
             decimal rez;
-            string temp;
             // With no fractional part, nothing is appended, not even the point.
             if(br == new decimal(0))
             {
@@ -248,7 +247,6 @@ namespace Interbazni_kalkulator
                 // Each fractional digit is the whole part of br * base. For 0.625 to base 2: 1.25
                 // gives 1, 0.5 gives 0, 1.0 gives 1, so the result is ".101".
                 rez = Math.Floor(br * KonacnaBaza);
-                temp = rez.ToString();
                 pret = pret + PretvoriUchar((long)rez);
                 br *= KonacnaBaza;
                 br -= rez;
